@@ -8,7 +8,7 @@ namespace WindowsFormsApp1 {
         public Form1() {
             InitializeComponent();
             /* Create a button, supply it with a caption and a click event handler */
-            htmlEditControl1.ToolStripItems.Add("Spell Check").Click += new EventHandler(CheckSpellingClick);
+            htmlEditControl1.ToolStripItems.Add("Spell Check").Click += CheckSpellingClick;
             htmlEditControl1.SpellCheckWord += HtmlEditControl1_SpellCheckWord;
             htmlEditControl1.SpellCheckComplete += HtmlEditControl1_SpellCheckComplete;
             htmlEditControl1.CSSText = "table {border: none !important; width: 50% !important} td {border: none !important}";
