@@ -48,7 +48,7 @@ namespace WindowsFormsApp1 {
              */
             spelling1.AlertComplete = false;
             spelling1.Dictionary = wordDictionary1;
-            spelling1.MisspelledWord += Spelling1_MisspelledWord_1;
+            spelling1.MisspelledWord += Spelling1_MisspelledWord;
             /*
              * wordDictionary1
              */

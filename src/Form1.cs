@@ -21,7 +21,7 @@ namespace WindowsFormsApp1 {
         private void HtmlEditControl1_SpellCheckWord(object sender, Zoople.SpellCheckWordEventArgs e) {
             // Check this word
             misspelledword = false;
-            // The flag is cleared per word and only Spelling1_MisspelledWord_1 sets it, so the
+            // The flag is cleared per word and only Spelling1_MisspelledWord sets it, so the
             // test below sees it only if that event fires inside SpellCheck().
             spelling1.Text = e.WordToCheck;
             spelling1.SpellCheck();
@@ -40,7 +40,7 @@ namespace WindowsFormsApp1 {
             htmlEditControl1.IterateTextForSpellChecking();
         }
 
-        private void Spelling1_MisspelledWord_1(object sender, NetSpell.SpellChecker.SpellingEventArgs e) {
+        private void Spelling1_MisspelledWord(object sender, NetSpell.SpellChecker.SpellingEventArgs e) {
             misspelledword = true;
         }
     }
